@@ -1,0 +1,16 @@
+// Stand-in for the engine's managed assembly, which no registry serves: only the object base type
+// that the forwarders cast to, with the native pointer it caches, and the namespace that
+// CoreModule.gen.cs names.
+using System;
+
+namespace UnityEngine
+{
+    public class Object
+    {
+        public IntPtr m_CachedPtr;
+    }
+}
+
+namespace UnityEngine.Scripting
+{
+}
