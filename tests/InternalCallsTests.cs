@@ -60,31 +60,29 @@ public class InternalCallsTests
         return stored[..size];
     }
 
-    private static void SetGet(int size, Action<object, IntPtr> set, Action<object, IntPtr> get)
+    // Puts a value in on each of two objects and takes each back out.
+    private static void TwoObjects(int size, Action<UnityEngine.Object, byte[]> put, Func<UnityEngine.Object, byte[]> take)
     {
         var (a, b) = (NewObject(), NewObject());
-        Call(set, a, Value(size, 1));
-        Call(set, b, Value(size, 101));
-        Assert.Equal(Value(size, 1)[..size], Read(get, a, size));
-        Assert.Equal(Value(size, 101)[..size], Read(get, b, size));
+        put(a, Value(size, 1));
+        put(b, Value(size, 101));
+        Assert.Equal(Value(size, 1)[..size], take(a));
+        Assert.Equal(Value(size, 101)[..size], take(b));
+    }
+
+    private static void SetGet(int size, Action<object, IntPtr> set, Action<object, IntPtr> get)
+    {
+        TwoObjects(size, (self, value) => Call(set, self, value), self => Read(get, self, size));
     }
 
     private static void Get(int size, Action<object, IntPtr> get, string key = null)
     {
-        var (a, b) = (NewObject(), NewObject());
-        NativeEngine.Write(a.m_CachedPtr, key ?? Key(get), Value(size, 1));
-        NativeEngine.Write(b.m_CachedPtr, key ?? Key(get), Value(size, 101));
-        Assert.Equal(Value(size, 1)[..size], Read(get, a, size));
-        Assert.Equal(Value(size, 101)[..size], Read(get, b, size));
+        TwoObjects(size, (self, value) => NativeEngine.Write(self.m_CachedPtr, key ?? Key(get), value), self => Read(get, self, size));
     }
 
     private static void Set(int size, Action<object, IntPtr> set)
     {
-        var (a, b) = (NewObject(), NewObject());
-        Call(set, a, Value(size, 1));
-        Call(set, b, Value(size, 101));
-        Assert.Equal(Value(size, 1)[..size], Stored(set, a, size));
-        Assert.Equal(Value(size, 101)[..size], Stored(set, b, size));
+        TwoObjects(size, (self, value) => Call(set, self, value), self => Stored(set, self, size));
     }
 
     private static void Floats(params Func<object, float>[] getters)
