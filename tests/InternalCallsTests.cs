@@ -43,21 +43,24 @@ public class InternalCallsTests
         }
     }
 
-    // Reads into a buffer 4 bytes longer than size; the getter must leave those 4 bytes zero.
-    private static byte[] Read(Action<object, IntPtr> get, object self, int size)
+    // The first size bytes of a buffer 4 bytes longer, whose last 4 no forwarder of that size touched.
+    private static byte[] Within(byte[] buffer, int size)
     {
-        byte[] buffer = new byte[size + 4];
-        Call(get, self, buffer);
         Assert.Equal(new byte[4], buffer[size..]);
         return buffer[..size];
     }
 
-    // The host reads back what the setter stored, the 4 bytes past size zero.
+    private static byte[] Read(Action<object, IntPtr> get, object self, int size)
+    {
+        byte[] buffer = new byte[size + 4];
+        Call(get, self, buffer);
+        return Within(buffer, size);
+    }
+
+    // The host reads back what the setter stored.
     private static byte[] Stored(Delegate set, UnityEngine.Object self, int size)
     {
-        byte[] stored = NativeEngine.Read(self.m_CachedPtr, Key(set), size + 4);
-        Assert.Equal(new byte[4], stored[size..]);
-        return stored[..size];
+        return Within(NativeEngine.Read(self.m_CachedPtr, Key(set), size + 4), size);
     }
 
     // Puts a value in on each of two objects and takes each back out.
