@@ -28,7 +28,7 @@ namespace UnityEngineProxy
 				// The exception object has to be read out of the handle before the handle is freed
 				// on the next line, because once it is released the handle can no longer be turned
 				// back into an object.
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				// The handle is released before the throw so the retained exception is not kept
 				// alive forever. A throw placed ahead of this line would skip the release on every
 				// native error.
@@ -54,7 +54,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.CharacterJoint_CUSTOM_get_highTwistLimit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -70,7 +70,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.CharacterJoint_CUSTOM_set_highTwistLimit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -86,7 +86,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.CharacterJoint_CUSTOM_get_swing1Limit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -98,7 +98,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.CharacterJoint_CUSTOM_set_swing1Limit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -110,7 +110,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.CharacterJoint_CUSTOM_get_swing2Limit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -122,7 +122,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.CharacterJoint_CUSTOM_set_swing2Limit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -141,7 +141,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_secondaryAxis_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -153,7 +153,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_secondaryAxis_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -165,7 +165,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_linearLimitSpring_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -177,7 +177,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_linearLimitSpring_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -189,7 +189,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularXLimitSpring_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -201,7 +201,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularXLimitSpring_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -213,7 +213,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularYZLimitSpring_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -225,7 +225,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularYZLimitSpring_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -241,7 +241,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_linearLimit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -253,7 +253,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_linearLimit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -265,7 +265,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_lowAngularXLimit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -277,7 +277,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_lowAngularXLimit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -289,7 +289,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_highAngularXLimit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -301,7 +301,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_highAngularXLimit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -313,7 +313,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularYLimit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -325,7 +325,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularYLimit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -337,7 +337,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularZLimit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -349,7 +349,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularZLimit_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -365,7 +365,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_targetPosition_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -377,7 +377,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_targetPosition_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -389,7 +389,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_targetVelocity_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -401,7 +401,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_targetVelocity_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -417,7 +417,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_xDrive_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -429,7 +429,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_xDrive_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -441,7 +441,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_yDrive_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -453,7 +453,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_yDrive_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -465,7 +465,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_zDrive_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -477,7 +477,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_zDrive_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -493,7 +493,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_targetRotation_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -505,7 +505,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_targetRotation_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -517,7 +517,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_targetAngularVelocity_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -529,7 +529,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_targetAngularVelocity_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -541,7 +541,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularXDrive_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -553,7 +553,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularXDrive_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -565,7 +565,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularYZDrive_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -577,7 +577,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularYZDrive_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -593,7 +593,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_get_slerpDrive_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -605,7 +605,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.ConfigurableJoint_CUSTOM_set_slerpDrive_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -621,7 +621,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.WheelCollider_CUSTOM_get_center_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -633,7 +633,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.WheelCollider_CUSTOM_set_center_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -645,7 +645,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.WheelCollider_CUSTOM_get_suspensionSpring_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -661,7 +661,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.WheelCollider_CUSTOM_set_suspensionSpring_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -673,7 +673,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.WheelCollider_CUSTOM_get_forwardFriction_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -685,7 +685,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.WheelCollider_CUSTOM_set_forwardFriction_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), paramValue, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
@@ -701,7 +701,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.WheelCollider_CUSTOM_get_sidewaysFriction_Injected(((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : IntPtr.Zero), ret, out gcHandlePtr);
 			if (gcHandlePtr != 0)
 			{
-				Exception ex = (Exception)(object)GCHandledObjects.GCHandleToObject(gcHandlePtr);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(gcHandlePtr);
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}
