@@ -1,10 +1,4 @@
-#nullable disable
-#pragma warning disable CS0108 // hides inherited member
-#pragma warning disable CS0114
-
 using System;
-using System.Runtime.CompilerServices;
-using UnityEngine.Scripting;
 
 namespace UnityEngineProxy
 {

@@ -1,6 +1,5 @@
 // Stand-in for the engine's managed assembly, which no registry serves: only the object base type
-// that the forwarders cast to, with the native pointer it caches, and the namespace that
-// CoreModule.gen.cs names.
+// that the forwarders cast to, with the native pointer it caches.
 using System;
 
 namespace UnityEngine
@@ -9,8 +8,4 @@ namespace UnityEngine
     {
         public IntPtr m_CachedPtr;
     }
-}
-
-namespace UnityEngine.Scripting
-{
 }
