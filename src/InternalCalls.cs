@@ -17,8 +17,8 @@ namespace UnityEngineProxy
       // A null self sends IntPtr.Zero across, and the native side then decides how to respond. A
       // non-null self that is not a UnityEngine.Object fails the cast with InvalidCastException
       // before any native call is made.
-      float result2 = InternalCalls.PInvokeCalls.AudioReverbFilter_Get_Custom_PropDecayTime(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
-      // result2 is only meaningful when no error handle came back. On the error path it is
+      float value = PInvokeCalls.AudioReverbFilter_Get_Custom_PropDecayTime(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      // value is only meaningful when no error handle came back. On the error path it is
       // discarded and never returned.
       if (result != 0L)
       {
@@ -33,21 +33,21 @@ namespace UnityEngineProxy
         throw ex;
       }
       // Reached only when result is zero.
-      return result2;
+      return value;
     }
     /// <summary>
     /// Same pattern as the decay time getter, against its own native entry point.
     /// </summary>
     public static float AudioReverbFilter_Get_Custom_PropDecayHFRatio(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.AudioReverbFilter_Get_Custom_PropDecayHFRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.AudioReverbFilter_Get_Custom_PropDecayHFRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// Each reverb property has a separate native entry point. Copying a getter means renaming both
@@ -55,116 +55,116 @@ namespace UnityEngineProxy
     /// </summary>
     public static float AudioReverbFilter_Get_Custom_PropReflectionsLevel(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.AudioReverbFilter_Get_Custom_PropReflectionsLevel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.AudioReverbFilter_Get_Custom_PropReflectionsLevel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float AudioReverbFilter_Get_Custom_PropReflectionsDelay(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.AudioReverbFilter_Get_Custom_PropReflectionsDelay(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.AudioReverbFilter_Get_Custom_PropReflectionsDelay(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float AudioReverbFilter_Get_Custom_PropReverbLevel(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.AudioReverbFilter_Get_Custom_PropReverbLevel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.AudioReverbFilter_Get_Custom_PropReverbLevel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float AudioReverbFilter_Get_Custom_PropReverbDelay(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.AudioReverbFilter_Get_Custom_PropReverbDelay(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.AudioReverbFilter_Get_Custom_PropReverbDelay(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float AudioReverbFilter_Get_Custom_PropDiffusion(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.AudioReverbFilter_Get_Custom_PropDiffusion(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.AudioReverbFilter_Get_Custom_PropDiffusion(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float AudioReverbFilter_Get_Custom_PropDensity(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.AudioReverbFilter_Get_Custom_PropDensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.AudioReverbFilter_Get_Custom_PropDensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float AudioReverbFilter_Get_Custom_PropHfReference(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.AudioReverbFilter_Get_Custom_PropHfReference(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.AudioReverbFilter_Get_Custom_PropHfReference(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float AudioReverbFilter_Get_Custom_PropRoomLF(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.AudioReverbFilter_Get_Custom_PropRoomLF(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.AudioReverbFilter_Get_Custom_PropRoomLF(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float AudioReverbFilter_Get_Custom_PropLfReference(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.AudioReverbFilter_Get_Custom_PropLfReference(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.AudioReverbFilter_Get_Custom_PropLfReference(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// Same error convention, applied to a MovieTexture instance.
     /// </summary>
     public static float MovieTexture_Get_Custom_PropDuration(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.MovieTexture_Get_Custom_PropDuration(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.MovieTexture_Get_Custom_PropDuration(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// Same error convention, applied to a WebCamTexture instance. This reads the requested value,
@@ -172,14 +172,14 @@ namespace UnityEngineProxy
     /// </summary>
     public static float WebCamTexture_Get_Custom_PropRequestedFPS(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.WebCamTexture_Get_Custom_PropRequestedFPS(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.WebCamTexture_Get_Custom_PropRequestedFPS(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// This getter takes a raw native pointer, not a managed object, so there is no null-to-zero
@@ -190,7 +190,7 @@ namespace UnityEngineProxy
       long result;
       // The target is forwarded as is. Any validation of the pointer happens on the native side,
       // not here.
-      float result2 = InternalCalls.PInvokeCalls.GUIStyle_CUSTOM_Internal_GetLineHeight(target, out result);
+      float value = PInvokeCalls.GUIStyle_CUSTOM_Internal_GetLineHeight(target, out result);
       // Same error check as the object-based getters. A nonzero handle is resolved, freed, then
       // thrown.
       if (result != 0L)
@@ -199,7 +199,7 @@ namespace UnityEngineProxy
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// Rigidbody2D getters follow the object-based pattern. self must be a UnityEngine.Object or
@@ -207,80 +207,80 @@ namespace UnityEngineProxy
     /// </summary>
     public static float Rigidbody2D_Get_Custom_PropRotation(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.Rigidbody2D_Get_Custom_PropRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float Rigidbody2D_Get_Custom_PropAngularVelocity(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropAngularVelocity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.Rigidbody2D_Get_Custom_PropAngularVelocity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float Rigidbody2D_Get_Custom_PropMass(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropMass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.Rigidbody2D_Get_Custom_PropMass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float Rigidbody2D_Get_Custom_PropInertia(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropInertia(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.Rigidbody2D_Get_Custom_PropInertia(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float Rigidbody2D_Get_Custom_PropDrag(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.Rigidbody2D_Get_Custom_PropDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float Rigidbody2D_Get_Custom_PropAngularDrag(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.Rigidbody2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float Rigidbody2D_Get_Custom_PropGravityScale(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropGravityScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.Rigidbody2D_Get_Custom_PropGravityScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// Collider2D base properties. The subclass getters below use their own native entry points
@@ -288,36 +288,36 @@ namespace UnityEngineProxy
     /// </summary>
     public static float Collider2D_Get_Custom_PropDensity(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.Collider2D_Get_Custom_PropDensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.Collider2D_Get_Custom_PropDensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float Collider2D_Get_Custom_PropFriction(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.Collider2D_Get_Custom_PropFriction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.Collider2D_Get_Custom_PropFriction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float Collider2D_Get_Custom_PropBounciness(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.Collider2D_Get_Custom_PropBounciness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.Collider2D_Get_Custom_PropBounciness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// Reads through the CircleCollider2D entry point. The cast still only requires a
@@ -325,14 +325,14 @@ namespace UnityEngineProxy
     /// </summary>
     public static float CircleCollider2D_Get_Custom_PropRadius(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.CircleCollider2D_Get_Custom_PropRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.CircleCollider2D_Get_Custom_PropRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// EdgeCollider2D, BoxCollider2D and CompositeCollider2D each read edge radius through a
@@ -341,50 +341,50 @@ namespace UnityEngineProxy
     /// </summary>
     public static float EdgeCollider2D_Get_Custom_PropEdgeRadius(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.EdgeCollider2D_Get_Custom_PropEdgeRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.EdgeCollider2D_Get_Custom_PropEdgeRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float BoxCollider2D_Get_Custom_PropEdgeRadius(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.BoxCollider2D_Get_Custom_PropEdgeRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.BoxCollider2D_Get_Custom_PropEdgeRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// Same error convention, applied to a CompositeCollider2D instance.
     /// </summary>
     public static float CompositeCollider2D_Get_Custom_PropVertexDistance(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.CompositeCollider2D_Get_Custom_PropVertexDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.CompositeCollider2D_Get_Custom_PropVertexDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float CompositeCollider2D_Get_Custom_PropEdgeRadius(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.CompositeCollider2D_Get_Custom_PropEdgeRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.CompositeCollider2D_Get_Custom_PropEdgeRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// Joint2D base properties. The cast only requires a UnityEngine.Object, so any concrete joint
@@ -392,25 +392,25 @@ namespace UnityEngineProxy
     /// </summary>
     public static float Joint2D_Get_Custom_PropBreakForce(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.Joint2D_Get_Custom_PropBreakForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.Joint2D_Get_Custom_PropBreakForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float Joint2D_Get_Custom_PropBreakTorque(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.Joint2D_Get_Custom_PropBreakTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.Joint2D_Get_Custom_PropBreakTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// Same error convention. The value comes straight from the native side with no managed
@@ -418,14 +418,14 @@ namespace UnityEngineProxy
     /// </summary>
     public static float Joint2D_Get_Custom_PropReactionTorque(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.Joint2D_Get_Custom_PropReactionTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.Joint2D_Get_Custom_PropReactionTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// SpringJoint2D and DistanceJoint2D both expose a distance, but each goes through its own
@@ -433,14 +433,14 @@ namespace UnityEngineProxy
     /// </summary>
     public static float SpringJoint2D_Get_Custom_PropDistance(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.SpringJoint2D_Get_Custom_PropDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.SpringJoint2D_Get_Custom_PropDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// Damping ratio and frequency are also read separately for TargetJoint2D and FixedJoint2D.
@@ -448,25 +448,25 @@ namespace UnityEngineProxy
     /// </summary>
     public static float SpringJoint2D_Get_Custom_PropDampingRatio(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.SpringJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.SpringJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float SpringJoint2D_Get_Custom_PropFrequency(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.SpringJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.SpringJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// Reads distance through the DistanceJoint2D entry point, separate from the SpringJoint2D one
@@ -474,14 +474,14 @@ namespace UnityEngineProxy
     /// </summary>
     public static float DistanceJoint2D_Get_Custom_PropDistance(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.DistanceJoint2D_Get_Custom_PropDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.DistanceJoint2D_Get_Custom_PropDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// FrictionJoint2D, RelativeJoint2D and TargetJoint2D each have their own max-force entry
@@ -489,25 +489,25 @@ namespace UnityEngineProxy
     /// </summary>
     public static float FrictionJoint2D_Get_Custom_PropMaxForce(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.FrictionJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.FrictionJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float FrictionJoint2D_Get_Custom_PropMaxTorque(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.FrictionJoint2D_Get_Custom_PropMaxTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.FrictionJoint2D_Get_Custom_PropMaxTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// HingeJoint2D, SliderJoint2D and FixedJoint2D each read reference angle through a separate
@@ -515,14 +515,14 @@ namespace UnityEngineProxy
     /// </summary>
     public static float HingeJoint2D_Get_Custom_PropReferenceAngle(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.HingeJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.HingeJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// Same error convention. Each call re-reads the native value, so two consecutive calls may
@@ -530,25 +530,25 @@ namespace UnityEngineProxy
     /// </summary>
     public static float HingeJoint2D_Get_Custom_PropJointAngle(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.HingeJoint2D_Get_Custom_PropJointAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.HingeJoint2D_Get_Custom_PropJointAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float HingeJoint2D_Get_Custom_PropJointSpeed(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.HingeJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.HingeJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// RelativeJoint2D getters follow the object-based pattern. A null self reaches the native side
@@ -556,47 +556,47 @@ namespace UnityEngineProxy
     /// </summary>
     public static float RelativeJoint2D_Get_Custom_PropMaxForce(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.RelativeJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.RelativeJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float RelativeJoint2D_Get_Custom_PropMaxTorque(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.RelativeJoint2D_Get_Custom_PropMaxTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.RelativeJoint2D_Get_Custom_PropMaxTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float RelativeJoint2D_Get_Custom_PropCorrectionScale(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.RelativeJoint2D_Get_Custom_PropCorrectionScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.RelativeJoint2D_Get_Custom_PropCorrectionScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float RelativeJoint2D_Get_Custom_PropAngularOffset(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.RelativeJoint2D_Get_Custom_PropAngularOffset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.RelativeJoint2D_Get_Custom_PropAngularOffset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// SliderJoint2D angle and reference angle are two distinct native reads, each with its own
@@ -604,50 +604,50 @@ namespace UnityEngineProxy
     /// </summary>
     public static float SliderJoint2D_Get_Custom_PropAngle(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.SliderJoint2D_Get_Custom_PropAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.SliderJoint2D_Get_Custom_PropAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float SliderJoint2D_Get_Custom_PropReferenceAngle(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.SliderJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.SliderJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// Re-read on every call. Nothing is cached on the managed side.
     /// </summary>
     public static float SliderJoint2D_Get_Custom_PropJointTranslation(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.SliderJoint2D_Get_Custom_PropJointTranslation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.SliderJoint2D_Get_Custom_PropJointTranslation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float SliderJoint2D_Get_Custom_PropJointSpeed(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.SliderJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.SliderJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// TargetJoint2D getters use their own entry points, separate from the same-named properties on
@@ -655,36 +655,36 @@ namespace UnityEngineProxy
     /// </summary>
     public static float TargetJoint2D_Get_Custom_PropMaxForce(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.TargetJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.TargetJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float TargetJoint2D_Get_Custom_PropDampingRatio(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.TargetJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.TargetJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float TargetJoint2D_Get_Custom_PropFrequency(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.TargetJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.TargetJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     /// <summary>
     /// FixedJoint2D getters follow the same pattern. This is the last group in the class, and any
@@ -692,36 +692,36 @@ namespace UnityEngineProxy
     /// </summary>
     public static float FixedJoint2D_Get_Custom_PropDampingRatio(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.FixedJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.FixedJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float FixedJoint2D_Get_Custom_PropFrequency(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.FixedJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.FixedJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     public static float FixedJoint2D_Get_Custom_PropReferenceAngle(object self) {
       long result;
-      float result2 = InternalCalls.PInvokeCalls.FixedJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
+      float value = PInvokeCalls.FixedJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out result);
       if (result != 0L)
       {
         Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(result);
         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
         throw ex;
       }
-      return result2;
+      return value;
     }
     }
 }
