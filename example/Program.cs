@@ -1,5 +1,5 @@
 // Plays the engine host's part against the native stand-in: starts it, makes a few objects and
-// runs forwarders of several jobs through InternalCalls, printing each result.
+// runs forwarders of several engine classes through InternalCalls, printing each result.
 using System;
 using System.Numerics;
 using System.Text;
