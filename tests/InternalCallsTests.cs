@@ -116,7 +116,7 @@ public class InternalCallsTests
     }
 
     [Fact]
-    public void RigidBody2D()
+    public void Rigidbody2D()
     {
         SetGet(8, InternalCalls.Rigidbody2D_CUSTOM_set_centerOfMass_Injected, InternalCalls.Rigidbody2D_CUSTOM_get_centerOfMass_Injected);
         Get(8, InternalCalls.Rigidbody2D_CUSTOM_get_worldCenterOfMass_Injected);
@@ -269,8 +269,8 @@ public class InternalCallsTests
     public void TrackedInputNodeName()
     {
         var (a, b) = ((ulong)NewObject().m_CachedPtr, (ulong)NewObject().m_CachedPtr);
-        NativeEngine.Write((IntPtr)(long)a, "InputTracking.NodeName", Encoding.UTF8.GetBytes("LeftHand"));
-        NativeEngine.Write((IntPtr)(long)b, "InputTracking.NodeName", Encoding.UTF8.GetBytes("Kopf-Höhe"));
+        NativeEngine.Write((IntPtr)a, "InputTracking.NodeName", Encoding.UTF8.GetBytes("LeftHand"));
+        NativeEngine.Write((IntPtr)b, "InputTracking.NodeName", Encoding.UTF8.GetBytes("Kopf-Höhe"));
         Assert.Equal("LeftHand", InternalCalls.InputTracking_CUSTOM_GetNodeName(a));
         Assert.Equal("Kopf-Höhe", InternalCalls.InputTracking_CUSTOM_GetNodeName(b));
         Assert.Equal("", InternalCalls.InputTracking_CUSTOM_GetNodeName(b + 1));
